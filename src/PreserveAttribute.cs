@@ -1,0 +1,9 @@
+using System;
+
+namespace InControl
+{
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class PreserveAttribute : Attribute
+	{
+	}
+}
