@@ -31,12 +31,12 @@ namespace InControl.NativeDeviceProfiles
 			Button(7).Bind("Triangle"); // TRIANGLE
 			Button(8).Bind("L1"); // L1
 			Button(9).Bind("R1"); // R1
-			Button(10).Bind("Left Stick Button"); // L2
-			Button(11).Bind("Right Stick Button"); // R2
+			Button(10).Bind("L2"); // L2
+			Button(11).Bind("R2"); // R2
 			Button(12).Bind("Share"); // CREATE
 			Button(13).Bind("Options"); // MENU
-			Button(14).Bind("Left Stick Button"); // L3 (already set, duplicate for clarity)
-			Button(15).Bind("Right Stick Button"); // R3 (already set, duplicate for clarity)
+			Button(14).Bind("Left Stick Button"); // L3
+			Button(15).Bind("Right Stick Button"); // R3
 			Button(16).Bind("PS"); // PS
 			Button(17).Bind("Touch Pad Button"); // TOUCHPAD
 			Button(18).Bind("Mic Mute Button"); // MIC MUTE
