@@ -1,3 +1,4 @@
+using System.IO;
 using Newtonsoft.Json;
 using UnityEngine;
 
@@ -11,17 +12,19 @@ namespace InControl
     [JsonObject(MemberSerialization.OptIn)]
     public class CustomInputDeviceProfile : InputDeviceProfile
     {
-        public CustomInputDeviceProfile(string deviceName) { }
+        private readonly string deviceName;
+
+        public CustomInputDeviceProfile(string deviceName) { this.deviceName = deviceName; }
 
         public CustomInputDeviceProfile() { }
 
-        public string Save() { return string.Empty; }
+        public string Save() { return JsonConvert.SerializeObject(this); }
 
-        public static CustomInputDeviceProfile Load(string data) { return null; }
+        public static CustomInputDeviceProfile Load(string data) { return JsonConvert.DeserializeObject<CustomInputDeviceProfile>(data); }
 
-        public void SaveToFile() { }
+        public void SaveToFile() { File.WriteAllText(Path.Combine(Application.persistentDataPath, deviceName + ".json"), Save()); }
 
-        public static CustomInputDeviceProfile LoadFromFile(string filePath) { return null; }
+        public static CustomInputDeviceProfile LoadFromFile(string filePath) { return Load(File.ReadAllText(filePath)); }
 
         [JsonProperty]
         public bool Configured;
